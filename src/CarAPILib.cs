@@ -329,8 +329,8 @@ namespace CarAPILib
 	}
 
 	/// <summary>
-	/// Only TerminateExecution is declared on this class, at DispId 4; the other members of
-	/// IEmulatorExecutor are reached through the interface.
+	/// Only TerminateExecution is declared on this class, at DispId 4, the number that
+	/// IEmulatorExecutor gives it; do not renumber it.
 	/// </summary>
 	[ClassInterface(ClassInterfaceType.None)]
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
